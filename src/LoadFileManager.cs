@@ -10,10 +10,9 @@ public static class LoadFileManager
 {
     /// <summary>
     /// A relative path resolves against the process's current directory, not the executable's
-    /// folder. The saver writes "Settings.ini"; on Windows' case-insensitive file system both names
-    /// reach the same file.
+    /// folder. It is the same "Settings.ini" that the saver writes.
     /// </summary>
-    private static readonly string FilePath = "settings.ini";
+    private static readonly string FilePath = "Settings.ini";
 
     public static (
         bool CustomSizeFreeRadioButton1, string CustomSizeFreeWidthTextBox1, string CustomSizeFreeHeightTextBox1,

@@ -9,8 +9,7 @@ using System.Windows.Forms;
 public static class SaveFileManager
 {
     /// <summary>
-    /// Same relative, working-directory-based location as the loader's "settings.ini", which
-    /// differs only in letter case.
+    /// Same relative, working-directory-based location as the loader's "Settings.ini".
     /// </summary>
     private const string FilePath = "Settings.ini";
 
