@@ -13,9 +13,7 @@ namespace DnD_Resizer.Tests
         {
             using (var ui = new FormHarness())
             {
-                ui.Check("customSizeFreeRadioButton1");
-                ui.SetText("customSizeFreeWidthTextBox1", "50");
-                ui.SetText("customSizeFreeHeightTextBox1", "40");
+                ui.ChooseSize(1, "50", "40");
                 ui.Check("gifExtRadioButton");
                 ui.Check("createFolderRadioButton");
 
@@ -41,9 +39,7 @@ namespace DnD_Resizer.Tests
         {
             using (var ui = new FormHarness())
             {
-                ui.Check("customSizeFreeRadioButton3");
-                ui.SetText("customSizeFreeWidthTextBox3", "100");
-                ui.SetText("customSizeFreeHeightTextBox3", "100");
+                ui.ChooseSize(3, "100", "100");
                 ui.Check("aspectRatioCheckBox");
                 ui.Check("jpegExtRadioButton");
                 ui.Check("createFolderRadioButton");
@@ -98,9 +94,7 @@ namespace DnD_Resizer.Tests
 
                 // 既存のファイルは上書きしない
                 byte[] before = File.ReadAllBytes(output);
-                ui.Check("customSizeFreeRadioButton1");
-                ui.SetText("customSizeFreeWidthTextBox1", "5");
-                ui.SetText("customSizeFreeHeightTextBox1", "5");
+                ui.ChooseSize(1, "5", "5");
                 ui.Messages.Clear();
                 ui.Drop(image);
                 Assert.Equal(new[] { "同じファイル名の画像が既に存在します。\n" + output }, ui.Messages);

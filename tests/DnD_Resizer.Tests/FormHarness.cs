@@ -53,6 +53,14 @@ namespace DnD_Resizer.Tests
 
         public void SetText(string field, string text) => Get<TextBox>(field).Text = text;
 
+        // Chooses custom size row 1, 2 or 3 and types its width and height.
+        public void ChooseSize(int row, string width, string height)
+        {
+            Check("customSizeFreeRadioButton" + row);
+            SetText("customSizeFreeWidthTextBox" + row, width);
+            SetText("customSizeFreeHeightTextBox" + row, height);
+        }
+
         // A PNG of the given size, made in the working directory.
         public string MakeImage(string name, int width, int height)
         {

@@ -12,9 +12,7 @@ namespace DnD_Resizer.Tests
         {
             using (var ui = new FormHarness())
             {
-                ui.Check("customSizeFreeRadioButton2");
-                ui.SetText("customSizeFreeWidthTextBox2", "640");
-                ui.SetText("customSizeFreeHeightTextBox2", "480");
+                ui.ChooseSize(2, "640", "480");
                 ui.Check("aspectRatioCheckBox");
                 ui.Check("tiffExtRadioButton");
                 ui.Check("saveLocationRadioButton");
