@@ -15,7 +15,8 @@ namespace DnD_Resizer.Tests
 {
     // FormMain created and shown as Program does, in a temporary working directory of its own.
     // A timer closes each modal message box the form shows, recording its text, and accepts each
-    // folder dialog with the working directory selected.
+    // folder dialog with the working directory selected. It finds them through the forms that
+    // Mono's Windows Forms shows for them, so the tests run under Mono.
     internal sealed class FormHarness : IDisposable
     {
         public readonly string Dir;
