@@ -8,6 +8,16 @@ namespace DnD_Resizer.Tests
 {
     public class DropTests
     {
+        // The saved file is an image of this size in this format.
+        private static void AssertImage(string path, Size size, ImageFormat format)
+        {
+            using (var image = Image.FromFile(path))
+            {
+                Assert.Equal(size, image.Size);
+                Assert.Equal(format, image.RawFormat);
+            }
+        }
+
         [Fact]
         public void DroppedImagesAreResizedConvertedAndSavedInNewFolder()
         {
@@ -21,11 +31,7 @@ namespace DnD_Resizer.Tests
 
                 foreach (var name in new[] { "a.gif", "b.gif" })
                 {
-                    using (var image = Image.FromFile(Path.Combine(ui.Dir, "Resized", name)))
-                    {
-                        Assert.Equal(new Size(50, 40), image.Size);
-                        Assert.Equal(ImageFormat.Gif, image.RawFormat);
-                    }
+                    AssertImage(Path.Combine(ui.Dir, "Resized", name), new Size(50, 40), ImageFormat.Gif);
                 }
                 var progress = ui.Get<ProgressBar>("SaveFileProgressBar");
                 Assert.Equal(2, progress.Maximum);
@@ -44,11 +50,7 @@ namespace DnD_Resizer.Tests
                 ui.Check("jpegExtRadioButton");
                 ui.Check("createFolderRadioButton");
                 ui.Drop(ui.MakeImage("wide.png", 400, 300));
-                using (var image = Image.FromFile(Path.Combine(ui.Dir, "Resized", "wide.jpeg")))
-                {
-                    Assert.Equal(new Size(100, 75), image.Size);
-                    Assert.Equal(ImageFormat.Jpeg, image.RawFormat);
-                }
+                AssertImage(Path.Combine(ui.Dir, "Resized", "wide.jpeg"), new Size(100, 75), ImageFormat.Jpeg);
 
                 string browsed = Directory.CreateDirectory(Path.Combine(ui.Dir, "out")).FullName;
                 ui.Check("noChangeSizeRadioButton");
@@ -56,11 +58,7 @@ namespace DnD_Resizer.Tests
                 ui.Check("saveLocationRadioButton");
                 ui.SetText("saveLocationBrowseTextBox", browsed);
                 ui.Drop(ui.MakeImage("same.png", 30, 20));
-                using (var image = Image.FromFile(Path.Combine(browsed, "same.png")))
-                {
-                    Assert.Equal(new Size(30, 20), image.Size);
-                    Assert.Equal(ImageFormat.Png, image.RawFormat);
-                }
+                AssertImage(Path.Combine(browsed, "same.png"), new Size(30, 20), ImageFormat.Png);
                 Assert.Empty(ui.Messages);
             }
         }
