@@ -455,7 +455,7 @@ namespace DnD_Resizer
             }
 
             // リサイズした画像ファイルの保存パスを作成
-            string outputPath = Path.Combine(savePath, fileName.Replace(Path.GetExtension(filePath), findSaveExt));
+            string outputPath = Path.Combine(savePath, Path.ChangeExtension(fileName, findSaveExt));
 
             // 重複する画像ファイルがあったら保存しない
             if (File.Exists(outputPath))
@@ -479,7 +479,63 @@ namespace DnD_Resizer
             }
 
             // 画像を保存
-            resizedImage.Save(outputPath, GetImageFormatFromExtension(findSaveExt));
+            var imageFormat = GetImageFormatFromExtension(findSaveExt);
+            // GDI+ has no icon encoder: Save with ImageFormat.Icon would write PNG data, so an icon
+            // is written by SaveIcon instead.
+            if (imageFormat.Equals(ImageFormat.Icon))
+            {
+                SaveIcon(outputPath, resizedImage);
+            }
+            else
+            {
+                resizedImage.Save(outputPath, imageFormat);
+            }
+        }
+
+        // 32ビットのICOファイルとして保存する
+        private static void SaveIcon(string outputPath, Bitmap image)
+        {
+            int width = image.Width;
+            int height = image.Height;
+            // ANDマスクの1行のバイト数 (4バイト境界)
+            int maskStride = (width + 31) / 32 * 4;
+
+            using (var writer = new BinaryWriter(File.Create(outputPath)))
+            {
+                // ICONDIR: 予約, 種類 (1 = アイコン), 画像数
+                writer.Write((short)0);
+                writer.Write((short)1);
+                writer.Write((short)1);
+
+                // ICONDIRENTRY: 幅と高さ (256は0), 色数, 予約, プレーン数, ビット数, データサイズ, データ位置
+                writer.Write((byte)width);
+                writer.Write((byte)height);
+                writer.Write((short)0);
+                writer.Write((short)1);
+                writer.Write((short)32);
+                writer.Write(40 + width * height * 4 + maskStride * height);
+                writer.Write(22);
+
+                // BITMAPINFOHEADER: 高さは画像とANDマスクの合計
+                writer.Write(40);
+                writer.Write(width);
+                writer.Write(height * 2);
+                writer.Write((short)1);
+                writer.Write((short)32);
+                writer.Write(new byte[24]);
+
+                // 画素 (BGRA, 下の行から)
+                for (int y = height - 1; y >= 0; y--)
+                {
+                    for (int x = 0; x < width; x++)
+                    {
+                        writer.Write(image.GetPixel(x, y).ToArgb());
+                    }
+                }
+
+                // ANDマスク (透明度はアルファで表すので全て0)
+                writer.Write(new byte[maskStride * height]);
+            }
         }
 
         // 指定した画像のスケールを変更する
@@ -490,10 +546,11 @@ namespace DnD_Resizer
             try
             {
                 // 画像のリサイズ処理
-                Bitmap resizedImage = ResizeImage(filePath, targetWidth, targetHeight);
-
-                // リサイズ処理を施した画像のファイル保存処理
-                SaveImage(filePath, resizedImage);
+                using (Bitmap resizedImage = ResizeImage(filePath, targetWidth, targetHeight))
+                {
+                    // リサイズ処理を施した画像のファイル保存処理
+                    SaveImage(filePath, resizedImage);
+                }
             }
             // 例外
             catch (Exception ex)

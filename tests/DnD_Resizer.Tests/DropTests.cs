@@ -36,6 +36,11 @@ namespace DnD_Resizer.Tests
                 var progress = ui.Get<ProgressBar>("SaveFileProgressBar");
                 Assert.Equal(2, progress.Maximum);
                 Assert.Equal(2, progress.Value);
+
+                // ICO: アイコンとして書かれる (PNGのデータではなく)
+                ui.Check("icoExtRadioButton");
+                ui.Drop(Path.Combine(ui.Dir, "a.png"));
+                AssertImage(Path.Combine(ui.Dir, "Resized", "a.ico"), new Size(50, 40), ImageFormat.Icon);
                 Assert.Empty(ui.Messages);
             }
         }
