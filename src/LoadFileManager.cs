@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 
 /// <summary>
-/// Reads the settings file back into a tuple whose fields match SaveSettingsFromFile's parameters
+/// Reads the settings file back into a tuple whose fields match SaveSettingsToFile's parameters
 /// one for one, so the two classes must change together.
 /// </summary>
 public static class LoadFileManager
