@@ -182,28 +182,28 @@ namespace DnD_Resizer
             if (customSizeFreeRadioButton1.Checked || customSizeFreeRadioButton2.Checked || customSizeFreeRadioButton3.Checked)
             {
                 // サイズ変更ボタンを判定
-                string customSizeWidthTextBox = string.Empty;
-                string customSizeHeightTextBox = string.Empty;
+                string customSizeWidthText = string.Empty;
+                string customSizeHeightText = string.Empty;
 
                 // 選択されたラジオボタンに対応するテキストボックスの値を取得
                 if (customSizeFreeRadioButton1.Checked)
                 {
-                    customSizeWidthTextBox = customSizeFreeWidthTextBox1.Text;
-                    customSizeHeightTextBox = customSizeFreeHeightTextBox1.Text;
+                    customSizeWidthText = customSizeFreeWidthTextBox1.Text;
+                    customSizeHeightText = customSizeFreeHeightTextBox1.Text;
                 }
                 else if (customSizeFreeRadioButton2.Checked)
                 {
-                    customSizeWidthTextBox = customSizeFreeWidthTextBox2.Text;
-                    customSizeHeightTextBox = customSizeFreeHeightTextBox2.Text;
+                    customSizeWidthText = customSizeFreeWidthTextBox2.Text;
+                    customSizeHeightText = customSizeFreeHeightTextBox2.Text;
                 }
                 else if (customSizeFreeRadioButton3.Checked)
                 {
-                    customSizeWidthTextBox = customSizeFreeWidthTextBox3.Text;
-                    customSizeHeightTextBox = customSizeFreeHeightTextBox3.Text;
+                    customSizeWidthText = customSizeFreeWidthTextBox3.Text;
+                    customSizeHeightText = customSizeFreeHeightTextBox3.Text;
                 }
 
                 // テキストボックスの入力値が数字だったら
-                if (int.TryParse(customSizeWidthTextBox, out int width) && int.TryParse(customSizeHeightTextBox, out int height))
+                if (int.TryParse(customSizeWidthText, out int width) && int.TryParse(customSizeHeightText, out int height))
                 {
                     // ドラッグアンドドロップされた画像ファイルをリサイズする
                     ResizeExtImage(filePath, width, height);
