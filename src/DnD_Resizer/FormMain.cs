@@ -222,11 +222,8 @@ namespace DnD_Resizer
                 // same file again, so this image is disposed before that second read happens.
                 using (var image = Image.FromFile(filePath))
                 {
-                    int originalWidth = image.Width;
-                    int originalHeight = image.Height;
-
                     // ドラッグアンドドロップされた画像を変換せず保存する
-                    ResizeExtImage(filePath, originalWidth, originalHeight);
+                    ResizeExtImage(filePath, image.Width, image.Height);
                 }
             }
             // 未選択の場合
@@ -568,45 +565,16 @@ namespace DnD_Resizer
 
             // Each control's state is captured and passed in the same field order that
             // LoadSettings expects back from LoadSettingsFromFile.
-            bool customSizeFreeRadioButton1Checked = customSizeFreeRadioButton1.Checked;
-            string customSizeFreeWidthTextBox1Text = customSizeFreeWidthTextBox1.Text;
-            string customSizeFreeHeightTextBox1Text = customSizeFreeHeightTextBox1.Text;
-
-            bool customSizeFreeRadioButton2Checked = customSizeFreeRadioButton2.Checked;
-            string customSizeFreeWidthTextBox2Text = customSizeFreeWidthTextBox2.Text;
-            string customSizeFreeHeightTextBox2Text = customSizeFreeHeightTextBox2.Text;
-
-            bool customSizeFreeRadioButton3Checked = customSizeFreeRadioButton3.Checked;
-            string customSizeFreeWidthTextBox3Text = customSizeFreeWidthTextBox3.Text;
-            string customSizeFreeHeightTextBox3Text = customSizeFreeHeightTextBox3.Text;
-
-            bool noChangeSizeRadioButtonChecked = noChangeSizeRadioButton.Checked;
-
-            bool aspectRatioCheckBoxChecked = aspectRatioCheckBox.Checked;
-
-            bool bmpExtRadioButtonChecked = bmpExtRadioButton.Checked;
-            bool gifExtRadioButtonChecked = gifExtRadioButton.Checked;
-            bool icoExtRadioButtonChecked = icoExtRadioButton.Checked;
-            bool jpgExtRadioButtonChecked = jpgExtRadioButton.Checked;
-            bool jpegExtRadioButtonChecked = jpegExtRadioButton.Checked;
-            bool pngExtRadioButtonChecked = pngExtRadioButton.Checked;
-            bool tiffExtRadioButtonChecked = tiffExtRadioButton.Checked;
-            bool noChangeExtRadioButtonChecked = noChangeExtRadioButton.Checked;
-
-            bool saveLocationRadioButtonChecked = saveLocationRadioButton.Checked;
-            string saveLocationBrowseTextBoxText = saveLocationBrowseTextBox.Text;
-
-            bool createFolderRadioButtonChecked = createFolderRadioButton.Checked;
 
             // 設定ファイルに保存する
             SaveFileManager.SaveSettingsToFile(
-                customSizeFreeRadioButton1Checked, customSizeFreeWidthTextBox1Text, customSizeFreeHeightTextBox1Text,
-                customSizeFreeRadioButton2Checked, customSizeFreeWidthTextBox2Text, customSizeFreeHeightTextBox2Text,
-                customSizeFreeRadioButton3Checked, customSizeFreeWidthTextBox3Text, customSizeFreeHeightTextBox3Text,
-                noChangeSizeRadioButtonChecked, aspectRatioCheckBoxChecked, bmpExtRadioButtonChecked, gifExtRadioButtonChecked,
-                icoExtRadioButtonChecked, jpgExtRadioButtonChecked, jpegExtRadioButtonChecked, pngExtRadioButtonChecked,
-                tiffExtRadioButtonChecked, noChangeExtRadioButtonChecked, saveLocationRadioButtonChecked,
-                saveLocationBrowseTextBoxText, createFolderRadioButtonChecked);
+                customSizeFreeRadioButton1.Checked, customSizeFreeWidthTextBox1.Text, customSizeFreeHeightTextBox1.Text,
+                customSizeFreeRadioButton2.Checked, customSizeFreeWidthTextBox2.Text, customSizeFreeHeightTextBox2.Text,
+                customSizeFreeRadioButton3.Checked, customSizeFreeWidthTextBox3.Text, customSizeFreeHeightTextBox3.Text,
+                noChangeSizeRadioButton.Checked, aspectRatioCheckBox.Checked, bmpExtRadioButton.Checked, gifExtRadioButton.Checked,
+                icoExtRadioButton.Checked, jpgExtRadioButton.Checked, jpegExtRadioButton.Checked, pngExtRadioButton.Checked,
+                tiffExtRadioButton.Checked, noChangeExtRadioButton.Checked, saveLocationRadioButton.Checked,
+                saveLocationBrowseTextBox.Text, createFolderRadioButton.Checked);
         }
 
         // 保存した設定を読み込む
